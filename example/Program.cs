@@ -1,0 +1,15 @@
+// The program's start: it does TraceLab's part, running the Sum Columns component.
+using System;
+using components;
+using TraceLabSDK;
+
+SumColumns component = new SumColumns(new ComponentLogger());
+Config config = (Config)component.Configuration;
+config.setInputFile(args[0]);
+config.setOutputFile(args[1]);
+component.Workspace = new Workspace();
+component.Compute();
+foreach (var unit in component.Workspace)
+{
+    Console.WriteLine(unit.Key + ": " + unit.Value);
+}
