@@ -8,8 +8,17 @@ Config config = (Config)component.Configuration;
 config.setInputFile(args[0]);
 config.setOutputFile(args[1]);
 component.Workspace = new Workspace();
-component.Compute();
+try
+{
+    component.Compute();
+}
+catch (Exception e)
+{
+    Console.Error.WriteLine("Error: " + e.Message);
+    return 1;
+}
 foreach (var unit in component.Workspace)
 {
     Console.WriteLine(unit.Key + ": " + unit.Value);
 }
+return 0;

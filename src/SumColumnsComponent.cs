@@ -55,6 +55,7 @@ namespace components
             catch (java.io.FileNotFoundException ex)
             {
                 this.Logger.Info(ex);
+                throw;
             }
         }
 
