@@ -1,4 +1,3 @@
-using System;
 using TraceLabSDK;
 
 #pragma warning disable 1591
