@@ -23,12 +23,12 @@ namespace components
         {
 
             java.util.ArrayList list = new java.util.ArrayList();
-            string text = this.config.getInputFile();
+            string inputFile = this.config.getInputFile();
             string outputFile = this.config.getOutputFile();
 
             try
             {
-                java.util.Scanner scanner = new java.util.Scanner(new java.io.File(text));
+                java.util.Scanner scanner = new java.util.Scanner(new java.io.File(inputFile));
                 java.io.PrintWriter pw = new java.io.PrintWriter(outputFile);
                 while (scanner.hasNextLine())
                 {
