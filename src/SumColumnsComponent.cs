@@ -33,15 +33,15 @@ namespace components
                 while (scanner.hasNextLine())
                 {
                     java.util.Scanner scanner2 = new java.util.Scanner(scanner.nextLine());
-                    int num = 0;
+                    int column = 0;
                     while (scanner2.hasNextInt())
                     {
-                        if (num >= list.size())
+                        if (column >= list.size())
                         {
                             list.add(java.lang.Integer.valueOf(0));
                         }
-                        list.set(num, java.lang.Integer.valueOf(((java.lang.Integer) list.get(num)).intValue() + scanner2.nextInt()));
-                        num++;
+                        list.set(column, java.lang.Integer.valueOf(((java.lang.Integer) list.get(column)).intValue() + scanner2.nextInt()));
+                        column++;
                     }
                 }
                 scanner.close();
